@@ -33,6 +33,8 @@ http {
     }
 }
 CONF
+trap 'kill $(jobs -p) 2>/dev/null; rm -rf "$run"' EXIT
+trap exit INT TERM
 fastcgi-mono-server4 /applications=/:"$site" /socket=unix:"$run/mono.sock" &
-trap 'kill $! 2>/dev/null; rm -rf "$run"' EXIT
-nginx -c "$run/nginx.conf" -g 'daemon off;'
+nginx -c "$run/nginx.conf" -g 'daemon off;' &
+wait -n

@@ -100,7 +100,7 @@ namespace WEB_SİTESİİ
         }
         protected void btnEğitimlerim_Click(object sender, EventArgs e)
         {
-            Response.Redirect("Eğitimler.aspx?username=" + Request.QueryString["username"]);
+            Response.Redirect("İKİNCİ.aspx?username=" + Request.QueryString["username"]);
         }
 
     }

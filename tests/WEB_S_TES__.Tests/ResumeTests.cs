@@ -1,3 +1,4 @@
+using System.Net;
 using Xunit;
 
 namespace WEB_S_TES__.Tests;
@@ -28,5 +29,18 @@ public class ResumeTests
     {
         site.Sql("UPDATE TBLHAKKIMDA SET FOTOĞRAF = ''");
         Assert.Contains("Resmi bulunamadı.", site.Get("Resume_Web_Site.aspx"));
+    }
+
+    [Fact]
+    public void ItsButtonsLeadToTheUpdatePageAndTheListsPage()
+    {
+        const string page = "Resume_Web_Site.aspx?username=ayse";
+        string html = site.Get(page);
+        foreach (var (button, target) in new[] { ("BtnGuncelle", "/Birinci.aspx?username=ayse"), ("btnDeneyimlerim", "/İKİNCİ.aspx"), ("btnEğitimlerim", "/İKİNCİ.aspx?username=ayse") })
+        {
+            var response = site.Post(page, html, button);
+            Assert.Equal(HttpStatusCode.Found, response.StatusCode);
+            Assert.Equal(target, response.Headers.Location.OriginalString);
+        }
     }
 }

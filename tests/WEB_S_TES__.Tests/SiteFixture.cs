@@ -1,6 +1,7 @@
 using System.Diagnostics;
 using System.Net;
 using System.Net.Sockets;
+using System.Text;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -34,7 +35,7 @@ public sealed class SiteFixture : IDisposable
         int port = ((IPEndPoint)listener.LocalEndpoint).Port;
         listener.Stop();
         site = Process.Start(Path.Combine(root, "start.sh"), [port.ToString(), Folder]);
-        Client = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false }) { BaseAddress = new Uri($"http://127.0.0.1:{port}/") };
+        Client = new HttpClient(new SocketsHttpHandler { AllowAutoRedirect = false, ResponseHeaderEncodingSelector = (_, _) => Encoding.UTF8 }) { BaseAddress = new Uri($"http://127.0.0.1:{port}/") };
         for (int i = 0; ; i++)
         {
             try
@@ -84,12 +85,24 @@ public sealed class SiteFixture : IDisposable
         foreach (Match area in Regex.Matches(html, "<textarea[^>]*name=\"([^\"]*)\"[^>]*>([^<]*)</textarea>"))
             form[area.Groups[1].Value] = WebUtility.HtmlDecode(area.Groups[2].Value);
         fill?.Invoke(form);
-        var content = new MultipartFormDataContent();
+        if (!html.Contains("enctype=\"multipart/form-data\""))
+            return Client.PostAsync(page, new FormUrlEncodedContent(form)).Result;
+        // As a browser posts it: field names in UTF-8 (İ, ğ, ı), not MIME-encoded, and parts without a Content-Type.
+        var content = new MultipartFormDataContent("sinir") { HeaderEncodingSelector = (_, _) => Encoding.UTF8 };
+        content.Headers.Remove("Content-Type");
+        content.Headers.TryAddWithoutValidation("Content-Type", "multipart/form-data; boundary=sinir");
         foreach (var field in form)
-            content.Add(new StringContent(field.Value), field.Key);
+            content.Add(Part(Encoding.UTF8.GetBytes(field.Value), $"name=\"{field.Key}\""));
         if (file != null)
-            content.Add(new ByteArrayContent(File.ReadAllBytes(file)), upload, Path.GetFileName(file));
+            content.Add(Part(File.ReadAllBytes(file), $"name=\"{upload}\"; filename=\"{Path.GetFileName(file)}\""));
         return Client.PostAsync(page, content).Result;
+    }
+
+    static HttpContent Part(byte[] data, string disposition)
+    {
+        var part = new ByteArrayContent(data);
+        part.Headers.TryAddWithoutValidation("Content-Disposition", "form-data; " + disposition);
+        return part;
     }
 
     static string Attribute(string tag, string name) => WebUtility.HtmlDecode(Regex.Match(tag, " " + name + "=\"([^\"]*)\"").Groups[1].Value);
