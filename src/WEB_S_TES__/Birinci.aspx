@@ -285,7 +285,7 @@
                     </div>
                 </div>
 <center>
-    <asp:Button ID="btnGuncelle" runat="server" Text="Bilgileri Güncelle" />
+    <asp:Button ID="btnGuncelle" runat="server" Text="Bilgileri Güncelle" OnClick="btnGuncelle_Click" />
 
 </center>
 

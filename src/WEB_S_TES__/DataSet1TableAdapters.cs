@@ -37,6 +37,8 @@ namespace WEB_SİTESİİ.DataSet1TableAdapters
 
     public class TBLHAKKIMDATableAdapter : TableAdapterBase<DataSet1.TBLHAKKIMDADataTable>
     {
+        public int Update(string AD, string SOYAD, string MAIL, string ADRES, string TELEFON, string FOTOĞRAF, short ID) =>
+            Execute("UPDATE TBLHAKKIMDA SET AD = @p0, SOYAD = @p1, MAIL = @p2, ADRES = @p3, TELEFON = @p4, FOTOĞRAF = @p5 WHERE ID = @p6", AD, SOYAD, MAIL, ADRES, TELEFON, FOTOĞRAF, ID);
     }
 
     public class TBLEĞİTİMTableAdapter : TableAdapterBase<DataSet1.TBLEĞİTİMDataTable>

@@ -71,7 +71,7 @@ public sealed class SiteFixture : IDisposable
 
     // Posts a page's form back as the browser does: its hidden fields, text boxes and text areas, with what fill
     // changes, the clicked button (none for a link's __doPostBack) and a chosen file.
-    public HttpResponseMessage Post(string page, string html, string button, Action<Dictionary<string, string>> fill = null, string file = null)
+    public HttpResponseMessage Post(string page, string html, string button, Action<Dictionary<string, string>> fill = null, (string Name, byte[] Data) file = default)
     {
         var form = new Dictionary<string, string>();
         string upload = null;
@@ -93,8 +93,8 @@ public sealed class SiteFixture : IDisposable
         content.Headers.TryAddWithoutValidation("Content-Type", "multipart/form-data; boundary=sinir");
         foreach (var field in form)
             content.Add(Part(Encoding.UTF8.GetBytes(field.Value), $"name=\"{field.Key}\""));
-        if (file != null)
-            content.Add(Part(File.ReadAllBytes(file), $"name=\"{upload}\"; filename=\"{Path.GetFileName(file)}\""));
+        if (file.Name != null)
+            content.Add(Part(file.Data, $"name=\"{upload}\"; filename=\"{file.Name}\""));
         return Client.PostAsync(page, content).Result;
     }
 
