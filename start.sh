@@ -7,11 +7,12 @@ port=${1:-8080}
 site=$(cd "${2:-$(dirname "$0")/src/WEB_S_TES__}" && pwd)
 dotnet build "$site" -nologo -v q
 [ -f "$site/App_Data/DataSet1.db" ] || sqlite3 "$site/App_Data/DataSet1.db" < "$site/App_Data/DataSet1.sql"
-run=$(mktemp -d)
+run=$site/obj/run
+rm -rf "$run" && mkdir -p "$run"
 cat > "$run/nginx.conf" <<CONF
 user $(id -un);
 pid $run/nginx.pid;
-error_log $run/error.log;
+error_log stderr;
 events {}
 http {
     access_log off;
@@ -24,6 +25,7 @@ http {
     server {
         listen 127.0.0.1:$port;
         root $site;
+        location ~ ^/(App_Data|bin|obj)/ { return 404; }
         location / {
             include /etc/nginx/fastcgi_params;
             fastcgi_param PATH_INFO "";
@@ -33,7 +35,7 @@ http {
     }
 }
 CONF
-trap 'kill $(jobs -p) 2>/dev/null; rm -rf "$run"' EXIT
+trap 'kill $(jobs -p) 2>/dev/null' EXIT
 trap exit INT TERM
 fastcgi-mono-server4 /applications=/:"$site" /socket=unix:"$run/mono.sock" &
 nginx -c "$run/nginx.conf" -g 'daemon off;' &

@@ -42,7 +42,8 @@ public sealed class SiteFixture : IDisposable
             {
                 if (Client.GetAsync("Resume_Web_Site.aspx").Result.IsSuccessStatusCode) break;
             }
-            catch (AggregateException) when (i < 240 && !site.HasExited) { }
+            catch (AggregateException) { }
+            if (i == 240 || site.HasExited) throw new InvalidOperationException("start.sh did not serve the site");
             Thread.Sleep(500);
         }
     }
