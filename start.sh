@@ -25,6 +25,7 @@ http {
     server {
         listen 127.0.0.1:$port;
         root $site;
+        charset utf-8;
         location ~ ^/(App_Data|bin|obj)/ { return 404; }
         location / {
             include /etc/nginx/fastcgi_params;

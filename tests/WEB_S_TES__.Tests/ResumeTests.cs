@@ -22,6 +22,7 @@ public class ResumeTests
             "src=\"İMAGES/ayse.jpg\"", ">LiseÜniversite<", ">StajyerKıdemli<", ">YüzmeSatranç<", ">OnurBirincilik<", ">C#SQL<" })
             Assert.Contains(text, html);
         Assert.DoesNotContain("Resmi bulunamadı.", html);
+        Assert.Equal("utf-8", site.Client.GetAsync("Resume_Web_Site.aspx").Result.Content.Headers.ContentType.CharSet);
     }
 
     [Fact]
