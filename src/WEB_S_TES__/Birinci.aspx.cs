@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Specialized;
+using System.IO;
 using System.Text;
 using System.Web.UI.WebControls;
 using WEB_SİTESİİ.DataSet1TableAdapters;
@@ -51,7 +52,14 @@ namespace WEB_SİTESİİ
             string FOTOĞRAF = a.FOTOĞRAF;
             if (FileUpload1.HasFile)
             {
-                FOTOĞRAF = "~/İMAGES/" + FileUpload1.FileName;
+                // Yalnızca resim kabul edilir; her fotoğraf yeni bir adla kaydedilir, var olan dosyaların üzerine yazılmaz.
+                string UZANTI = Path.GetExtension(FileUpload1.FileName).ToLowerInvariant();
+                if (UZANTI != ".jpg" && UZANTI != ".jpeg" && UZANTI != ".png" && UZANTI != ".gif")
+                {
+                    Response.Write("Yalnızca .jpg, .jpeg, .png veya .gif uzantılı resim yüklenebilir.");
+                    return;
+                }
+                FOTOĞRAF = "~/İMAGES/" + Guid.NewGuid().ToString("N") + UZANTI;
                 FileUpload1.SaveAs(Server.MapPath(FOTOĞRAF));
             }
             ds.Update(txtAD.Text, txtSOYAD.Text, txtMAIL.Text, txtADRES.Text, txtTELEFON.Text, FOTOĞRAF, a.ID);

@@ -46,12 +46,30 @@ public class UpdateTests
         Assert.Equal(HttpStatusCode.Found, response.StatusCode);
         Assert.Equal("/Resume_Web_Site.aspx?username=ayse", response.Headers.Location.OriginalString);
         string resume = site.Get("Resume_Web_Site.aspx?username=ayse");
-        foreach (string text in new[] { ">Zeynep<", ">Yılmaz<", ">Bursa<", ">Yazılım geliştiricisiyim.<", "src=\"İMAGES/yeni-foto.jpg\"",
+        string saved = site.Sql("SELECT FOTOĞRAF FROM TBLHAKKIMDA")[2..^1];
+        Assert.Matches("^İMAGES/[0-9a-f]{32}\\.jpg$", saved);
+        foreach (string text in new[] { ">Zeynep<", ">Yılmaz<", ">Bursa<", ">Yazılım geliştiricisiyim.<", $"src=\"{saved}\"",
             ">StajyerKıdemliTakım Lideri<", ">LiseÜniversiteYüksek Lisans<" })
             Assert.Contains(text, resume);
-        Assert.Equal(photo, site.Client.GetByteArrayAsync("İMAGES/yeni-foto.jpg").Result);
+        Assert.Equal(photo, site.Client.GetByteArrayAsync(saved).Result);
         Assert.Equal("Stajyer|||\nKıdemli|||\nTakım Lideri|Şirket|Ekip yönettim.|\n", site.Sql("SELECT BAŞLIK, ALTBAŞLIK, AÇIKLAMA, TARİH FROM TBLDENEYİMLERİM"));
         Assert.Equal("Yüksek Lisans|ODTÜ|Yapay öğrenme|3.6|2024\n", site.Sql("SELECT BAŞLIK, ALTBAŞLIK, AÇIKLAMA, GNOT, TARİH FROM TBLEĞİTİM WHERE ID = 3"));
+    }
+
+    [Fact]
+    public void APageIsNotSavedAndAPhotoDoesNotWriteOverAnExistingFile()
+    {
+        string placeholder = Path.Combine(site.Folder, "İMAGES", "no image.jpg");
+        byte[] before = File.ReadAllBytes(placeholder);
+        Assert.Equal(HttpStatusCode.Found, site.Post(Page, site.Get(Page), "btnGuncelle", file: ("no image.jpg", [0xFF, 0xD8, 0xFF, 0xD9])).StatusCode);
+        Assert.Equal(before, File.ReadAllBytes(placeholder));
+
+        string details = site.Sql("SELECT * FROM TBLHAKKIMDA");
+        var response = site.Post(Page, site.Get(Page), "btnGuncelle", form => SiteFixture.Set(form, "txtAD", "Zeynep"), ("sayfa.aspx", "<%= 6 * 7 %>"u8.ToArray()));
+        Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+        Assert.Contains("Yalnızca .jpg, .jpeg, .png veya .gif uzantılı resim yüklenebilir.", response.Content.ReadAsStringAsync().Result);
+        Assert.False(File.Exists(Path.Combine(site.Folder, "İMAGES", "sayfa.aspx")));
+        Assert.Equal(details, site.Sql("SELECT * FROM TBLHAKKIMDA"));
     }
 
     [Fact]
