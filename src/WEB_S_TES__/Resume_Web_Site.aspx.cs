@@ -50,11 +50,6 @@ namespace WEB_SİTESİİ
                     }
                 }
             }
-            TBLEĞİTİMTableAdapter ds2 = new TBLEĞİTİMTableAdapter();
-            TBLDENEYİMLERİMTableAdapter ds3 = new TBLDENEYİMLERİMTableAdapter();
-            TBLHOBİLERİMTableAdapter ds4 = new TBLHOBİLERİMTableAdapter();
-            TBLODULLERTableAdapter ds5 = new TBLODULLERTableAdapter();
-            TBLYETENEKLERTableAdapter ds6 = new TBLYETENEKLERTableAdapter();
 
             string egitimBilgisi = string.Empty;
             foreach (var row in ds2.GetData())
